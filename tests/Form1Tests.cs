@@ -1,0 +1,111 @@
+using System;
+using System.IO;
+using System.Linq;
+using Unit1;
+using Xunit;
+
+// Each test works in a fresh working directory, so they must not run at the same time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Raspisanie.Tests
+{
+  /// <summary>
+  /// Gives every test an empty working directory of its own, where the forms keep
+  /// raspisanie-file.txt.
+  /// </summary>
+  public abstract class InTempDirectory : IDisposable
+  {
+    readonly string before = Directory.GetCurrentDirectory();
+    
+    protected InTempDirectory()
+    {
+      string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+      Directory.CreateDirectory(dir);
+      Directory.SetCurrentDirectory(dir);
+    }
+    
+    public void Dispose()
+    {
+      Directory.SetCurrentDirectory(before);
+    }
+    
+    protected static object[] Row(System.Windows.Forms.DataGridView table, int i)
+    {
+      object[] values = new object[9];
+      for (int c = 0; c < 9; c++) values[c] = table.Rows[i].Cells[c].Value;
+      return values;
+    }
+  }
+  
+  public class Form1Tests : InTempDirectory
+  {
+    static readonly string[] First = { "1", "Москва", "Рязань", "Дивово", "1", "Пас", "2100", "2200", "100" };
+    
+    [Fact]
+    public void FillGivesNineRowsWithTheSampleFirst()
+    {
+      Form1 form = new Form1();
+      form.createDataBtn_Click(null, EventArgs.Empty);
+      Assert.Equal(9, form.rasppoezdovtable.RowCount);
+      Assert.Equal(First, Row(form.rasppoezdovtable, 0));
+    }
+    
+    [Fact]
+    public void AddTakesTheNineBoxesInColumnOrder()
+    {
+      Form1 form = new Form1();
+      form.NomerBox.Text = "7";
+      form.StOtprBox.Text = "Тула";
+      form.StPribBox.Text = "Орёл";
+      form.StPromBox.Text = "Мценск";
+      form.KlassBox.Text = "2";
+      form.TipBox.Text = "Скор";
+      form.VrOtprBox.Text = "0700";
+      form.VrPribBox.Text = "0900";
+      form.MoneyBox.Text = "300";
+      form.addUserBtn_Click(null, EventArgs.Empty);
+      Assert.Equal(new object[] { "7", "Тула", "Орёл", "Мценск", "2", "Скор", "0700", "0900", "300" },
+        Row(form.rasppoezdovtable, 0));
+    }
+    
+    [Fact]
+    public void DeleteRemovesOnlyTheSelectedRows()
+    {
+      Form1 form = new Form1();
+      form.rasppoezdovtable.Rows.Add("1");
+      form.rasppoezdovtable.Rows.Add("2");
+      form.rasppoezdovtable.Rows.Add("3");
+      form.rasppoezdovtable.Rows[0].Selected = true;
+      form.rasppoezdovtable.Rows[2].Selected = true;
+      form.deleteBtn_Click(null, EventArgs.Empty);
+      Assert.Equal(1, form.rasppoezdovtable.RowCount);
+      Assert.Equal("2", form.rasppoezdovtable.Rows[0].Cells[0].Value);
+    }
+    
+    [Fact]
+    public void SaveWritesNineLinesARowAndEmptyCellsAsEmptyLines()
+    {
+      Form1 form = new Form1();
+      form.createDataBtn_Click(null, EventArgs.Empty);
+      form.SaveInFileBtn_Click(null, EventArgs.Empty);
+      string[] lines = File.ReadAllLines("raspisanie-file.txt");
+      Assert.Equal(81, lines.Length);
+      Assert.Equal(First, lines.Take(9));
+      Assert.All(lines.Skip(9), line => Assert.Equal("", line));
+    }
+    
+    [Fact]
+    public void LoadReplacesTheRowsWithTheFilesRecords()
+    {
+      File.WriteAllLines("raspisanie-file.txt", new[] {
+        "5", "Тула", "Орёл", "", "2", "Скор", "0700", "0900", "300",
+        "6", "Орёл", "Курск", "", "1", "Пас", "1000", "1300", "250" });
+      Form1 form = new Form1();
+      form.createDataBtn_Click(null, EventArgs.Empty);
+      form.readFromFileBtn_Click(null, EventArgs.Empty);
+      Assert.Equal(2, form.rasppoezdovtable.RowCount);
+      Assert.Equal(new object[] { "6", "Орёл", "Курск", "", "1", "Пас", "1000", "1300", "250" },
+        Row(form.rasppoezdovtable, 1));
+    }
+  }
+}
