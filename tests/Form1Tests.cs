@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Unit1;
 using Xunit;
 
@@ -92,6 +94,35 @@ namespace Raspisanie.Tests
       Assert.Equal(81, lines.Length);
       Assert.Equal(First, lines.Take(9));
       Assert.All(lines.Skip(9), line => Assert.Equal("", line));
+    }
+    
+    [Fact]
+    public void EnterTypedInAnEntryBoxPutsNoLineBreakIntoTheSavedRow()
+    {
+      Form1 form = new Form1();
+      form.Show();
+      foreach (char c in "88\r5") Type(form.NomerBox, c);
+      form.addUserBtn_Click(null, EventArgs.Empty);
+      form.SaveInFileBtn_Click(null, EventArgs.Empty);
+      form.Close();
+      string[] lines = File.ReadAllLines("raspisanie-file.txt");
+      Assert.Equal(9, lines.Length);
+      Assert.Equal("885", lines[0]);
+    }
+    
+    /// <summary>
+    /// Hands a key press to the box as the message loop does: key down, then the character.
+    /// </summary>
+    static void Type(Control box, char c)
+    {
+      MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+      foreach (Message m in new[] {
+        Message.Create(box.Handle, 0x100, (IntPtr)char.ToUpper(c), IntPtr.Zero),
+        Message.Create(box.Handle, 0x102, (IntPtr)c, IntPtr.Zero) })
+      {
+        Message msg = m;
+        if (!box.PreProcessMessage(ref msg)) wndProc.Invoke(box, new object[] { msg });
+      }
     }
     
     [Fact]

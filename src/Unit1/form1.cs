@@ -118,8 +118,8 @@ namespace Unit1
       for (int i = 0; i <= rasppoezdovtable.RowCount - 1; i++)
       {
         // Convert.ToString turns an empty cell's null into an empty string, so every row still
-        // takes nine lines. A line break inside a value, possible because the entry boxes are
-        // multiline, would shift every later field by one when the file is read back.
+        // takes nine lines. The entry boxes are single-line, so no value holds a line break that
+        // would shift every later field by one when the file is read back.
         PABCSystem.PABCSystem.Writeln(raspisaniefile, Convert.ToString(rasppoezdovtable.Rows[i].Cells[0].Value));
         PABCSystem.PABCSystem.Writeln(raspisaniefile, Convert.ToString(rasppoezdovtable.Rows[i].Cells[1].Value));
         PABCSystem.PABCSystem.Writeln(raspisaniefile, Convert.ToString(rasppoezdovtable.Rows[i].Cells[2].Value));
@@ -315,7 +315,7 @@ namespace Unit1
       // NomerBox
       // 
       this.NomerBox.Location = new System.Drawing.Point(696, 7);
-      this.NomerBox.Multiline = true;
+      this.NomerBox.Multiline = false;
       this.NomerBox.Name = "NomerBox";
       this.NomerBox.Size = new System.Drawing.Size(89, 37);
       this.NomerBox.TabIndex = 6;
@@ -323,7 +323,7 @@ namespace Unit1
       // StOtprBox
       // 
       this.StOtprBox.Location = new System.Drawing.Point(696, 50);
-      this.StOtprBox.Multiline = true;
+      this.StOtprBox.Multiline = false;
       this.StOtprBox.Name = "StOtprBox";
       this.StOtprBox.Size = new System.Drawing.Size(89, 37);
       this.StOtprBox.TabIndex = 7;
@@ -331,7 +331,7 @@ namespace Unit1
       // StPribBox
       // 
       this.StPribBox.Location = new System.Drawing.Point(696, 93);
-      this.StPribBox.Multiline = true;
+      this.StPribBox.Multiline = false;
       this.StPribBox.Name = "StPribBox";
       this.StPribBox.Size = new System.Drawing.Size(89, 37);
       this.StPribBox.TabIndex = 8;
@@ -339,7 +339,7 @@ namespace Unit1
       // StPromBox
       // 
       this.StPromBox.Location = new System.Drawing.Point(696, 136);
-      this.StPromBox.Multiline = true;
+      this.StPromBox.Multiline = false;
       this.StPromBox.Name = "StPromBox";
       this.StPromBox.Size = new System.Drawing.Size(89, 37);
       this.StPromBox.TabIndex = 9;
@@ -347,7 +347,7 @@ namespace Unit1
       // KlassBox
       // 
       this.KlassBox.Location = new System.Drawing.Point(696, 179);
-      this.KlassBox.Multiline = true;
+      this.KlassBox.Multiline = false;
       this.KlassBox.Name = "KlassBox";
       this.KlassBox.Size = new System.Drawing.Size(89, 37);
       this.KlassBox.TabIndex = 10;
@@ -355,7 +355,7 @@ namespace Unit1
       // TipBox
       // 
       this.TipBox.Location = new System.Drawing.Point(696, 222);
-      this.TipBox.Multiline = true;
+      this.TipBox.Multiline = false;
       this.TipBox.Name = "TipBox";
       this.TipBox.Size = new System.Drawing.Size(89, 37);
       this.TipBox.TabIndex = 11;
@@ -363,7 +363,7 @@ namespace Unit1
       // VrOtprBox
       // 
       this.VrOtprBox.Location = new System.Drawing.Point(696, 265);
-      this.VrOtprBox.Multiline = true;
+      this.VrOtprBox.Multiline = false;
       this.VrOtprBox.Name = "VrOtprBox";
       this.VrOtprBox.Size = new System.Drawing.Size(89, 37);
       this.VrOtprBox.TabIndex = 12;
@@ -371,7 +371,7 @@ namespace Unit1
       // VrPribBox
       // 
       this.VrPribBox.Location = new System.Drawing.Point(696, 308);
-      this.VrPribBox.Multiline = true;
+      this.VrPribBox.Multiline = false;
       this.VrPribBox.Name = "VrPribBox";
       this.VrPribBox.Size = new System.Drawing.Size(89, 37);
       this.VrPribBox.TabIndex = 13;
@@ -379,7 +379,7 @@ namespace Unit1
       // MoneyBox
       // 
       this.MoneyBox.Location = new System.Drawing.Point(696, 351);
-      this.MoneyBox.Multiline = true;
+      this.MoneyBox.Multiline = false;
       this.MoneyBox.Name = "MoneyBox";
       this.MoneyBox.Size = new System.Drawing.Size(89, 37);
       this.MoneyBox.TabIndex = 14;
