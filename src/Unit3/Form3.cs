@@ -66,8 +66,86 @@ namespace Unit3
     {
     }
     
+    /// <summary>
+    /// Поиск: the train whose number is in textBox3, shown in label3 with its route, times and
+    /// price.
+    /// </summary>
     internal void button1_Click(System.Object sender, System.EventArgs e)
     {
+      if (textBox3.Text == "")
+      {
+        label3.Text = "Введите номер поезда";
+        return;
+      }
+      foreach (DataGridViewRow row in raspisanietable.Rows)
+      {
+        if (Convert.ToString(row.Cells[0].Value) == textBox3.Text)
+        {
+          label3.Text = row.Cells[1].Value + " - " + row.Cells[2].Value + ", " + row.Cells[6].Value
+          + " - " + row.Cells[7].Value + ", цена " + row.Cells[8].Value;
+          return;
+        }
+      }
+      label3.Text = "Поезд " + textBox3.Text + " не найден";
+    }
+    
+    /// <summary>
+    /// Самый дешёвый билет: among the trains from Пункт А (textBox2) to Пункт В (textBox1), the one
+    /// whose price is the lowest number.
+    /// </summary>
+    internal void button2_Click(System.Object sender, System.EventArgs e)
+    {
+      if (textBox2.Text == "" || textBox1.Text == "")
+      {
+        label3.Text = "Введите пункт А и пункт В";
+        return;
+      }
+      DataGridViewRow cheapest = null;
+      double cheapestMoney = 0;
+      foreach (DataGridViewRow row in raspisanietable.Rows)
+      {
+        double money;
+        if (Convert.ToString(row.Cells[1].Value) == textBox2.Text
+        && Convert.ToString(row.Cells[2].Value) == textBox1.Text
+        && double.TryParse(Convert.ToString(row.Cells[8].Value), out money)
+        && (cheapest == null || money < cheapestMoney))
+        {
+          cheapest = row;
+          cheapestMoney = money;
+        }
+      }
+      if (cheapest == null)
+        label3.Text = "Нет поезда из " + textBox2.Text + " в " + textBox1.Text;
+      else
+        label3.Text = "Поезд " + cheapest.Cells[0].Value + ", цена " + cheapest.Cells[8].Value;
+    }
+    
+    /// <summary>
+    /// Альтернативный путь: a train from Пункт А to some station X, then a train from X to Пункт В.
+    /// Times are not compared.
+    /// </summary>
+    internal void button3_Click(System.Object sender, System.EventArgs e)
+    {
+      if (textBox2.Text == "" || textBox1.Text == "")
+      {
+        label3.Text = "Введите пункт А и пункт В";
+        return;
+      }
+      foreach (DataGridViewRow first in raspisanietable.Rows)
+      {
+        if (Convert.ToString(first.Cells[1].Value) != textBox2.Text) continue;
+        foreach (DataGridViewRow second in raspisanietable.Rows)
+        {
+          if (Convert.ToString(second.Cells[1].Value) == Convert.ToString(first.Cells[2].Value)
+          && Convert.ToString(second.Cells[2].Value) == textBox1.Text)
+          {
+            label3.Text = "Поезд " + first.Cells[0].Value + " до " + first.Cells[2].Value
+            + ", затем поезд " + second.Cells[0].Value;
+            return;
+          }
+        }
+      }
+      label3.Text = "Нет пути из " + textBox2.Text + " в " + textBox1.Text + " с пересадкой";
     }
     
     internal System.Windows.Forms.DataGridView raspisanietable;
@@ -221,6 +299,7 @@ namespace Unit3
       this.button2.TabIndex = 7;
       this.button2.Text = "Самый дешёвый билет";
       this.button2.UseVisualStyleBackColor = true;
+      this.button2.Click += new System.EventHandler(this.button2_Click);
       // 
       // button3
       // 
@@ -230,6 +309,7 @@ namespace Unit3
       this.button3.TabIndex = 8;
       this.button3.Text = "Альтернативный путь";
       this.button3.UseVisualStyleBackColor = true;
+      this.button3.Click += new System.EventHandler(this.button3_Click);
       // 
       // textBox2
       // 
