@@ -97,17 +97,19 @@ namespace Raspisanie.Tests
     }
     
     [Fact]
-    public void EnterTypedInAnEntryBoxPutsNoLineBreakIntoTheSavedRow()
+    public void EnterTypedOrALineBreakPastedInAnEntryBoxPutsNoLineBreakIntoTheSavedRow()
     {
       Form1 form = new Form1();
       form.Show();
       foreach (char c in "88\r5") Type(form.NomerBox, c);
+      form.VrOtprBox.Paste("21\n00");
       form.addUserBtn_Click(null, EventArgs.Empty);
       form.SaveInFileBtn_Click(null, EventArgs.Empty);
       form.Close();
       string[] lines = File.ReadAllLines("raspisanie-file.txt");
       Assert.Equal(9, lines.Length);
       Assert.Equal("885", lines[0]);
+      Assert.Equal("2100", lines[6]);
     }
     
     /// <summary>

@@ -56,8 +56,12 @@ namespace Unit1
     {
       // Argument order must match the column order Nomer to Money, which is also the line order of
       // each record in the file.
-      rasppoezdovtable.Rows.Add(NomerBox.Text, StOtprBox.Text, StPribBox.Text, StPromBox.Text,
+      int i = rasppoezdovtable.Rows.Add(NomerBox.Text, StOtprBox.Text, StPribBox.Text, StPromBox.Text,
       KlassBox.Text, TipBox.Text, VrOtprBox.Text, VrPribBox.Text, MoneyBox.Text);
+      // A single-line box still takes a pasted line break; dropping it keeps each value on one line
+      // of the file.
+      foreach (DataGridViewCell cell in rasppoezdovtable.Rows[i].Cells)
+        cell.Value = ((string)cell.Value).Replace("\r", "").Replace("\n", "");
     }
     
     internal void deleteBtn_Click(System.Object sender, System.EventArgs e)
@@ -118,8 +122,8 @@ namespace Unit1
       for (int i = 0; i <= rasppoezdovtable.RowCount - 1; i++)
       {
         // Convert.ToString turns an empty cell's null into an empty string, so every row still
-        // takes nine lines. The entry boxes are single-line, so no value holds a line break that
-        // would shift every later field by one when the file is read back.
+        // takes nine lines. Добавить drops line breaks from the entry boxes, so no value holds one
+        // that would shift every later field by one when the file is read back.
         PABCSystem.PABCSystem.Writeln(raspisaniefile, Convert.ToString(rasppoezdovtable.Rows[i].Cells[0].Value));
         PABCSystem.PABCSystem.Writeln(raspisaniefile, Convert.ToString(rasppoezdovtable.Rows[i].Cells[1].Value));
         PABCSystem.PABCSystem.Writeln(raspisaniefile, Convert.ToString(rasppoezdovtable.Rows[i].Cells[2].Value));
