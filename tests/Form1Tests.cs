@@ -44,12 +44,14 @@ namespace Raspisanie.Tests
     static readonly string[] First = { "1", "Москва", "Рязань", "Дивово", "1", "Пас", "2100", "2200", "100" };
     
     [Fact]
-    public void FillGivesNineRowsWithTheSampleFirst()
+    public void FillGivesNineSampleTrainsWithNoEmptyCell()
     {
       Form1 form = new Form1();
       form.createDataBtn_Click(null, EventArgs.Empty);
       Assert.Equal(9, form.rasppoezdovtable.RowCount);
       Assert.Equal(First, Row(form.rasppoezdovtable, 0));
+      for (int i = 1; i < 9; i++)
+        Assert.All(Row(form.rasppoezdovtable, i), value => Assert.False(string.IsNullOrEmpty((string)value)));
     }
     
     [Fact]
@@ -85,7 +87,7 @@ namespace Raspisanie.Tests
     }
     
     [Fact]
-    public void SaveWritesNineLinesARowAndEmptyCellsAsEmptyLines()
+    public void SaveWritesEachRowAsNineLinesInColumnOrder()
     {
       Form1 form = new Form1();
       form.createDataBtn_Click(null, EventArgs.Empty);
@@ -93,7 +95,7 @@ namespace Raspisanie.Tests
       string[] lines = File.ReadAllLines("raspisanie-file.txt");
       Assert.Equal(81, lines.Length);
       Assert.Equal(First, lines.Take(9));
-      Assert.All(lines.Skip(9), line => Assert.Equal("", line));
+      Assert.Equal(Row(form.rasppoezdovtable, 8), lines.Skip(72));
     }
     
     [Fact]

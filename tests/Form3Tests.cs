@@ -80,7 +80,7 @@ namespace Raspisanie.Tests
     public void EmptyFieldsAreAskedForAndMatchNoBlankRecord()
     {
       Form1 editor = new Form1();
-      editor.createDataBtn_Click(null, EventArgs.Empty);
+      editor.addUserBtn_Click(null, EventArgs.Empty);
       editor.SaveInFileBtn_Click(null, EventArgs.Empty);
       Form3 form = new Form3();
       form.Show();
