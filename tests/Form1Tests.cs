@@ -37,6 +37,21 @@ namespace Raspisanie.Tests
       for (int c = 0; c < 9; c++) values[c] = table.Rows[i].Cells[c].Value;
       return values;
     }
+    
+    /// <summary>
+    /// Hands a key press to the box as the message loop does: key down, then the character.
+    /// </summary>
+    protected static void Type(Control box, char c)
+    {
+      MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+      foreach (Message m in new[] {
+        Message.Create(box.Handle, 0x100, (IntPtr)char.ToUpper(c), IntPtr.Zero),
+        Message.Create(box.Handle, 0x102, (IntPtr)c, IntPtr.Zero) })
+      {
+        Message msg = m;
+        if (!box.PreProcessMessage(ref msg)) wndProc.Invoke(box, new object[] { msg });
+      }
+    }
   }
   
   public class Form1Tests : InTempDirectory
@@ -112,21 +127,6 @@ namespace Raspisanie.Tests
       Assert.Equal(9, lines.Length);
       Assert.Equal("885", lines[0]);
       Assert.Equal("2100", lines[6]);
-    }
-    
-    /// <summary>
-    /// Hands a key press to the box as the message loop does: key down, then the character.
-    /// </summary>
-    static void Type(Control box, char c)
-    {
-      MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-      foreach (Message m in new[] {
-        Message.Create(box.Handle, 0x100, (IntPtr)char.ToUpper(c), IntPtr.Zero),
-        Message.Create(box.Handle, 0x102, (IntPtr)c, IntPtr.Zero) })
-      {
-        Message msg = m;
-        if (!box.PreProcessMessage(ref msg)) wndProc.Invoke(box, new object[] { msg });
-      }
     }
     
     [Fact]

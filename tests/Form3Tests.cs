@@ -40,7 +40,7 @@ namespace Raspisanie.Tests
     public void SearchShowsTheTrainWithThatNumberOrSaysItIsNotThere()
     {
       Form3 form = ReadTrains();
-      form.textBox3.Text = "3";
+      foreach (char c in "3\r") Type(form.textBox3, c);
       form.button1.PerformClick();
       Assert.Equal("Тула - Орёл, 1000 - 1200, цена 250", form.label3.Text);
       form.textBox3.Text = "9";

@@ -314,7 +314,7 @@ namespace Unit3
       // textBox2
       // 
       this.textBox2.Location = new System.Drawing.Point(392, 399);
-      this.textBox2.Multiline = true;
+      this.textBox2.Multiline = false;
       this.textBox2.Name = "textBox2";
       this.textBox2.Size = new System.Drawing.Size(89, 33);
       this.textBox2.TabIndex = 10;
@@ -322,7 +322,7 @@ namespace Unit3
       // textBox1
       // 
       this.textBox1.Location = new System.Drawing.Point(487, 399);
-      this.textBox1.Multiline = true;
+      this.textBox1.Multiline = false;
       this.textBox1.Name = "textBox1";
       this.textBox1.Size = new System.Drawing.Size(89, 33);
       this.textBox1.TabIndex = 11;
@@ -354,7 +354,7 @@ namespace Unit3
       // textBox3
       // 
       this.textBox3.Location = new System.Drawing.Point(582, 399);
-      this.textBox3.Multiline = true;
+      this.textBox3.Multiline = false;
       this.textBox3.Name = "textBox3";
       this.textBox3.Size = new System.Drawing.Size(89, 33);
       this.textBox3.TabIndex = 15;
