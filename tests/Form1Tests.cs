@@ -130,13 +130,15 @@ namespace Raspisanie.Tests
     }
     
     [Fact]
-    public void LoadReplacesTheRowsWithTheFilesRecords()
+    public void LoadReplacesTheRowsWithTheFilesRecordsOnceThereIsAFile()
     {
+      Form1 form = new Form1();
+      form.createDataBtn_Click(null, EventArgs.Empty);
+      form.readFromFileBtn_Click(null, EventArgs.Empty);
+      Assert.Equal(9, form.rasppoezdovtable.RowCount);
       File.WriteAllLines("raspisanie-file.txt", new[] {
         "5", "Тула", "Орёл", "", "2", "Скор", "0700", "0900", "300",
         "6", "Орёл", "Курск", "", "1", "Пас", "1000", "1300", "250" });
-      Form1 form = new Form1();
-      form.createDataBtn_Click(null, EventArgs.Empty);
       form.readFromFileBtn_Click(null, EventArgs.Empty);
       Assert.Equal(2, form.rasppoezdovtable.RowCount);
       Assert.Equal(new object[] { "6", "Орёл", "Курск", "", "1", "Пас", "1000", "1300", "250" },

@@ -9,12 +9,14 @@ namespace Raspisanie.Tests
   public class Form3Tests : InTempDirectory
   {
     [Fact]
-    public void ReadShowsWhatForm1Saved()
+    public void ReadShowsWhatForm1SavedAndNothingBefore()
     {
+      Form3 form = new Form3();
+      form.readFileBtn_Click(null, EventArgs.Empty);
+      Assert.Equal(0, form.raspisanietable.RowCount);
       Form1 editor = new Form1();
       editor.createDataBtn_Click(null, EventArgs.Empty);
       editor.SaveInFileBtn_Click(null, EventArgs.Empty);
-      Form3 form = new Form3();
       form.readFileBtn_Click(null, EventArgs.Empty);
       Assert.Equal(9, form.raspisanietable.RowCount);
       Assert.Equal(Row(editor.rasppoezdovtable, 0), Row(form.raspisanietable, 0));

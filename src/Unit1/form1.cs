@@ -157,6 +157,9 @@ namespace Unit1
       string VrOtprstring = "";
       string VrPribstring = "";
       string Moneystring = "";
+      // Before anything is saved there is no file to load, and the rows stay as they are.
+      if (!System.IO.File.Exists("raspisanie-file.txt"))
+        return;
       PABCSystem.PABCSystem.Assign(raspisaniefile, "raspisanie-file.txt");
       PABCSystem.PABCSystem.Reset(raspisaniefile);
       // Clearing first makes a load replace the current rows instead of appending. RowCount may be
