@@ -82,7 +82,7 @@ namespace Raspisanie.Tests
       form.VrOtprBox.Text = "0700";
       form.VrPribBox.Text = "0900";
       form.MoneyBox.Text = "300";
-      form.addUserBtn_Click(null, EventArgs.Empty);
+      form.addRowBtn_Click(null, EventArgs.Empty);
       Assert.Equal(new object[] { "7", "Тула", "Орёл", "Мценск", "2", "Скор", "0700", "0900", "300" },
         Row(form.rasppoezdovtable, 0));
     }
@@ -120,7 +120,7 @@ namespace Raspisanie.Tests
       form.Show();
       foreach (char c in "88\r5") Type(form.NomerBox, c);
       form.VrOtprBox.Paste("21\n00");
-      form.addUserBtn_Click(null, EventArgs.Empty);
+      form.addRowBtn_Click(null, EventArgs.Empty);
       form.SaveInFileBtn_Click(null, EventArgs.Empty);
       form.Close();
       string[] lines = File.ReadAllLines("raspisanie-file.txt");

@@ -82,7 +82,7 @@ namespace Raspisanie.Tests
     public void EmptyFieldsAreAskedForAndMatchNoBlankRecord()
     {
       Form1 editor = new Form1();
-      editor.addUserBtn_Click(null, EventArgs.Empty);
+      editor.addRowBtn_Click(null, EventArgs.Empty);
       editor.SaveInFileBtn_Click(null, EventArgs.Empty);
       Form3 form = new Form3();
       form.Show();

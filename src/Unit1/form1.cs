@@ -124,7 +124,7 @@ namespace Unit1
       }
     }
     
-    internal void addUserBtn_Click(System.Object sender, System.EventArgs e)
+    internal void addRowBtn_Click(System.Object sender, System.EventArgs e)
     {
       // Argument order must match the column order Nomer to Money, which is also the line order of
       // each record in the file.
@@ -223,7 +223,7 @@ namespace Unit1
     internal System.Windows.Forms.DataGridViewTextBoxColumn VrPrib;
     internal System.Windows.Forms.DataGridViewTextBoxColumn Money;
     internal System.Windows.Forms.Button createDataBtn;
-    internal System.Windows.Forms.Button addUserBtn;
+    internal System.Windows.Forms.Button addRowBtn;
     internal System.Windows.Forms.Button deleteBtn;
     internal System.Windows.Forms.Button readFromFileBtn;
     internal System.Windows.Forms.Button SaveInFileBtn;
@@ -240,7 +240,7 @@ namespace Unit1
     internal void InitializeComponent()
     {
       this.createDataBtn = new System.Windows.Forms.Button();
-      this.addUserBtn = new System.Windows.Forms.Button();
+      this.addRowBtn = new System.Windows.Forms.Button();
       this.deleteBtn = new System.Windows.Forms.Button();
       this.readFromFileBtn = new System.Windows.Forms.Button();
       this.SaveInFileBtn = new System.Windows.Forms.Button();
@@ -351,15 +351,15 @@ namespace Unit1
       this.createDataBtn.UseVisualStyleBackColor = true;
       this.createDataBtn.Click += new System.EventHandler(this.createDataBtn_Click);
       // 
-      // addUserBtn
+      // addRowBtn
       // 
-      this.addUserBtn.Location = new System.Drawing.Point(107, 394);
-      this.addUserBtn.Name = "addUserBtn";
-      this.addUserBtn.Size = new System.Drawing.Size(89, 63);
-      this.addUserBtn.TabIndex = 2;
-      this.addUserBtn.Text = "Добавить";
-      this.addUserBtn.UseVisualStyleBackColor = true;
-      this.addUserBtn.Click += new System.EventHandler(this.addUserBtn_Click);
+      this.addRowBtn.Location = new System.Drawing.Point(107, 394);
+      this.addRowBtn.Name = "addRowBtn";
+      this.addRowBtn.Size = new System.Drawing.Size(89, 63);
+      this.addRowBtn.TabIndex = 2;
+      this.addRowBtn.Text = "Добавить";
+      this.addRowBtn.UseVisualStyleBackColor = true;
+      this.addRowBtn.Click += new System.EventHandler(this.addRowBtn_Click);
       // 
       // deleteBtn
       // 
@@ -478,7 +478,7 @@ namespace Unit1
       this.Controls.Add(this.SaveInFileBtn);
       this.Controls.Add(this.readFromFileBtn);
       this.Controls.Add(this.deleteBtn);
-      this.Controls.Add(this.addUserBtn);
+      this.Controls.Add(this.addRowBtn);
       this.Controls.Add(this.createDataBtn);
       this.Controls.Add(this.rasppoezdovtable);
       this.Name = "Form1";
