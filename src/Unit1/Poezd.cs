@@ -3,7 +3,7 @@ namespace Unit1
   /// <summary>
   /// One train of the timetable: its nine fields in the table's column order.
   /// </summary>
-  public struct Pezd
+  public struct Poezd
   {
     public string Nomer;
     public string StOtpr;
