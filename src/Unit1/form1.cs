@@ -23,8 +23,6 @@ namespace Unit1
     
     internal void createDataBtn_Click(System.Object sender, System.EventArgs e)
     {
-      // The array length, the RowCount below and the loop bound 0..8 must stay equal; changing one
-      // alone indexes past the array or leaves rows unfilled.
       Poezd[] poezda = new Poezd[9];
       poezda[0].Nomer = "1";
       poezda[0].StOtpr = "Москва";
@@ -109,8 +107,8 @@ namespace Unit1
       poezda[8].Money = "130";
       // Setting RowCount creates the nine rows up front so the loop can write into Rows[i] by
       // index.
-      rasppoezdovtable.RowCount = 9;
-      for (int i = 0; i <= 8; i++)
+      rasppoezdovtable.RowCount = poezda.Length;
+      for (int i = 0; i <= poezda.Length - 1; i++)
       {
         rasppoezdovtable.Rows[i].Cells[0].Value = poezda[i].Nomer;
         rasppoezdovtable.Rows[i].Cells[1].Value = poezda[i].StOtpr;
